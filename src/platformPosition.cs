@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public partial class platformPosition : MonoBehaviour
+{
+    void Start()
+    {
+    }
+    void Update()
+    {
+        //更改块的位置
+        Transform platformPositionTransform = transform;
+        // World-space offset added once per rendered frame, without deltaTime, so faster machines
+        // move it further.
+        platformPositionTransform.position = platformPositionTransform.position + positionChange;
+    }
+}

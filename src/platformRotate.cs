@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public partial class platformRotate : MonoBehaviour
+{
+    void Start()
+    {
+    }
+    /// <summary>
+    /// Rotate uses Euler degrees in local space by default, applied each frame regardless of frame
+    /// time.
+    /// </summary>
+    void Update()
+    {
+        //更改旋转角度值
+        transform.Rotate(rotateChange);
+    }
+}
