@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class ballTransform : MonoBehaviour
 {
+    public Vector3 scaleChange;
     void Start()
     {	
     }

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class platformPosition : MonoBehaviour
 {
+    public Vector3 positionChange;
     void Start()
     {
     }

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class platformRotate : MonoBehaviour
 {
+    public Vector3 rotateChange;
     void Start()
     {
     }
