@@ -8,9 +8,7 @@ public partial class ballTransform : MonoBehaviour
     }
     void Update()
     {	
-        Transform ball = transform; 
-
         // Adds scaleChange once per frame with no deltaTime, so growth speed follows frame rate.
-        ball.localScale = ball.localScale + scaleChange;	//球逐渐变大
+        transform.localScale = transform.localScale + scaleChange;	//球逐渐变大
     }
 }
