@@ -9,9 +9,8 @@ public partial class platformPosition : MonoBehaviour
     void Update()
     {
         //更改块的位置
-        Transform platformPositionTransform = transform;
         // World-space offset added once per rendered frame, without deltaTime, so faster machines
         // move it further.
-        platformPositionTransform.position = platformPositionTransform.position + positionChange;
+        transform.position = transform.position + positionChange;
     }
 }
